@@ -1,0 +1,1 @@
+<%@ Application Inherits="TelerikTest.MvcApplication" Language="C#" %>
