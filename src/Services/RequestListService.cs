@@ -25,8 +25,7 @@ namespace TelerikTest.Services
                 reqListVM.RequestorLastName = "Pan";
                 reqListVM.RequestorNetworkId = "peterp@test.org";
                 // A new Guid per pass keeps FormGuid unique across the ten forms.
-                Guid g1 = Guid.NewGuid();
-                reqListVM.FormGuid = g1;
+                reqListVM.FormGuid = Guid.NewGuid();
                 reqListVM.UserFirstName = "Lyndon";
                 reqListVM.UserLastName = "Johnson";
                 reqListVM.UserNetworkId = "johnsonL";
